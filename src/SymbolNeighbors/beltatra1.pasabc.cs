@@ -17,6 +17,7 @@ public static char xupletter;
 public static char letter;
 public static int code;
 public static bool isInitialized;
+public static void Main() { EnsureInitialized(); ShowNeighbors(); }
 /// <summary>
 /// Neighbours are code-1 and code+1 cast to ushort, so they wrap: a letter with code 0 gives a
 /// previous character of 65535, and 65535 gives a next character of 0. Input 'B' (66) prints 66,
