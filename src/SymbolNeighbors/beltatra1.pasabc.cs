@@ -23,7 +23,7 @@ public static void Main() { EnsureInitialized(); ShowNeighbors(); }
 /// previous character of 65535, and 65535 gives a next character of 0. Input 'B' (66) prints 66,
 /// then "ABC".
 /// </summary>
-public static void ShowNeighbors() { CRT.CRT.GotoXY(25,2); CRT.CRT.TextColor(2); PABCSystem.PABCSystem.Writeln("Привет!"); CRT.CRT.TextColor(15); PABCSystem.PABCSystem.Write("Введите символ - "); PABCSystem.PABCSystem.Read(ref letter); PABCSystem.PABCSystem.Readln(); code=PABCSystem.PABCSystem.Ord(letter); outletter=code-1; upletter=code+1; xupletter=PABCSystem.PABCSystem.Chr((ushort)upletter); xoutletter=PABCSystem.PABCSystem.Chr((ushort)outletter); CRT.CRT.TextBackground(6); CRT.CRT.TextColor(15); PABCSystem.PABCSystem.Writeln("Код этого символа - ",code); PABCSystem.PABCSystem.Writeln((object)"Хронология - ",xoutletter,letter,xupletter); CRT.CRT.TextBackground(0); PABCSystem.PABCSystem.Readln(); }
+public static void ShowNeighbors() { CRT.CRT.GotoXY(25,2); CRT.CRT.TextColor(2); PABCSystem.PABCSystem.Writeln("Привет!"); CRT.CRT.TextColor(15); PABCSystem.PABCSystem.Write("Введите символ - "); PABCSystem.PABCSystem.Read(ref letter); PABCSystem.PABCSystem.Readln(); code=PABCSystem.PABCSystem.Ord(letter); outletter=code-1; upletter=code+1; xupletter=PABCSystem.PABCSystem.Chr((ushort)upletter); xoutletter=PABCSystem.PABCSystem.Chr((ushort)outletter); CRT.CRT.TextBackground(6); CRT.CRT.TextColor(15); PABCSystem.PABCSystem.Writeln("Код этого символа - ",code); PABCSystem.PABCSystem.Writeln("Хронология - ",xoutletter,letter,xupletter); CRT.CRT.TextBackground(0); PABCSystem.PABCSystem.Readln(); }
 public static void EnsureInitialized() {
 if (!isInitialized) {
 isInitialized = true;
